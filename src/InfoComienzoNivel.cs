@@ -1,0 +1,180 @@
+using UnityEngine;
+
+/// <summary>
+/// Level HUD that shows bonus tokens, the bonus coin round, unlocked stars and the level-complete
+/// state.
+/// </summary>
+public class InfoComienzoNivel : MonoBehaviour
+{
+	public GameObject CambiarIdioma;
+	public Puntuacion puntuacion;
+	public int CantFichaBonus = 0;
+	public int ContadorBonus = 12;
+	public GameObject Ficha1;
+	public GameObject Ficha2;
+	public GameObject Ficha3;
+	public GameObject MonedaBonus;
+	public GameObject LugarBonus;
+	public GameObject Bonus;
+	public int puntuacionf;
+	public int contador1;
+	public int contador2;
+	public int contador3;
+	public int contador4;
+	public int contadorFinNivel;
+	public AudioClip NivelCompletadoAudio;
+	public GameObject BarraMeta;
+	public GameObject Infonivel;
+	public Sprite[] SpriteCmision;
+	public Sprite[] Nivelcompletado;
+	public TextMesh NroNivel;
+	public TextMesh CantMonedas;
+
+
+	public GameObject Estrella1;
+	public GameObject Estrella2;
+	public GameObject Estrella3;  
+
+	void Awake ()
+	{
+		// IdiomaSeleccionado indexes NuevoNivel, so it must stay within that array.
+		CambiarIdioma.GetComponent<SpriteRenderer> ().sprite = EstadoJuego.estadoJuego.NuevoNivel [EstadoJuego.estadoJuego.IdiomaSeleccionado];
+	}
+
+	void Start ()
+	{
+		NotificationCenter.DefaultCenter ().AddObserver (this, "PersonajeEmpiezaACorrer");
+		NotificationCenter.DefaultCenter ().AddObserver (this, "NivelCompletado");
+		NotificationCenter.DefaultCenter ().AddObserver (this, "FichaBonus");
+		Infonivel.GetComponent<SpriteRenderer> ().sprite = SpriteCmision [0];
+		NroNivel.text = EstadoJuego.estadoJuego.NumeroNivel.ToString ();
+		CantMonedas.text = EstadoJuego.estadoJuego.DesbloquearEstrella3.ToString ();
+	}
+
+	/// <summary>
+	/// Tap checks here run on the physics step, so a tap in a frame with no FixedUpdate is missed,
+	/// and a frame with several physics steps can count one tap more than once.
+	/// </summary>
+	void FixedUpdate ()
+	{
+		if (CantFichaBonus >= 1) {
+
+			Ficha1.SetActive (true);
+		}
+		if (CantFichaBonus >= 2) {
+			Ficha2.SetActive (true);
+		}
+		if (CantFichaBonus >= 3) {
+			// Once three tokens are collected, each tap spends one of the 12 bonus coins and
+			// spawns a coin at LugarBonus.
+			if (Input.GetMouseButtonDown (0)) {
+
+				ContadorBonus--;
+
+				Instantiate (MonedaBonus, LugarBonus.transform.position, Quaternion.identity);
+
+			}
+			Ficha3.SetActive (true);
+			if (ContadorBonus >= 1) {
+				Camera.main.GetComponent<AudioSource> ().Stop ();
+				Bonus.SetActive (true);
+			}
+			// After the 12th coin the round resets: tokens and icons are cleared, the counter goes
+			// back to 12, and the level music resumes.
+			if (ContadorBonus <= 0) {
+
+				CantFichaBonus = 0;
+				ContadorBonus = 12;
+				Ficha1.SetActive (false);
+				Ficha2.SetActive (false);
+				Ficha3.SetActive (false);
+				Bonus.SetActive (false);
+				Camera.main.GetComponent<AudioSource> ().Play ();
+			}
+		}
+	}
+
+	void Update ()
+	{
+		// The level info panel closes on the third tap.
+		if (Input.GetMouseButtonDown (0)) {
+			contador4++;
+			if (contador4 >= 3) {
+				Infonivel.SetActive (false);
+			}
+		}
+
+
+		puntuacionf = puntuacion.puntuacion;
+	
+		// Star counters only advance once the score has reached their threshold. Each star stays
+		// visible for taps 1 to 5 and hides from the sixth on.
+		if (puntuacionf >= EstadoJuego.estadoJuego.DesbloquearEstrella1) {
+			if (Input.GetMouseButtonDown (0)) {
+				contador1++;
+				if (contador1 <= 5) {
+					Estrella1.SetActive (true);
+				}
+				if (contador1 >= 6) {
+					Estrella1.SetActive (false);
+				}
+			}
+
+		}
+		if (puntuacionf >= EstadoJuego.estadoJuego.DesbloquearEstrella2) {
+			if (Input.GetMouseButtonDown (0)) {
+				contador2++;
+				if (contador2 <= 5) {
+					Estrella2.SetActive (true);
+				}
+				if (contador2 >= 6) {
+					Estrella2.SetActive (false);
+				}
+
+			}
+
+		}
+		if (puntuacionf >= EstadoJuego.estadoJuego.DesbloquearEstrella3) {
+			if (Input.GetMouseButtonDown (0)) {
+				contador3++;
+				if (contador3 <= 5) {
+					Estrella3.SetActive (true);
+				}
+				if (contador3 >= 6) {
+					Estrella3.SetActive (false);
+				}
+				// Only the sixth tap past the third-star threshold posts NivelCompletado, so it
+				// fires once per level.
+				if (contador3 == 6) {
+					NotificationCenter.DefaultCenter ().PostNotification (this, "NivelCompletado");
+				}
+			}
+		}
+		// Turns the one-shot counter set by NivelCompletado into a single activation of the goal
+		// bar.
+		if (contadorFinNivel == 1) {
+			BarraMeta.SetActive (true);
+			contadorFinNivel = 0;
+		}
+	}
+
+	void FichaBonus (Notification notificacion)
+	{
+		int valor = (int)notificacion.data;
+		CantFichaBonus += valor;
+	}
+
+
+
+
+	void NivelCompletado ()
+	{
+		Camera.main.GetComponent<AudioSource> ().Stop ();
+		Bonus.GetComponent<AudioSource> ().Stop ();
+		GetComponent<AudioSource> ().clip = NivelCompletadoAudio;
+		GetComponent<AudioSource> ().Play ();
+		// Raised here and handled in Update, so the goal bar is activated on the next frame.
+		contadorFinNivel++;
+	}
+
+}
