@@ -1,0 +1,24 @@
+// Stand-in for the Unity Ads service (UnityEngine.Advertisements). No ad is fetched: a video is
+// ready once Initialize got a game id, and Show only logs a line.
+namespace UnityEngine.Advertisements
+{
+	public static class Advertisement
+	{
+		public static bool isInitialized { get; private set; }
+
+		public static void Initialize (string gameId)
+		{
+			isInitialized = !string.IsNullOrEmpty (gameId);
+		}
+
+		public static bool IsReady ()
+		{
+			return isInitialized;
+		}
+
+		public static void Show ()
+		{
+			Debug.Log ("Video ad shown");
+		}
+	}
+}
