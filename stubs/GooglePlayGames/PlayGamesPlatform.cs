@@ -12,15 +12,14 @@ namespace GooglePlayGames
 	public class PlayGamesPlatform : ISocialPlatform, ILocalUser
 	{
 		public static bool DebugLogEnabled;
-		static PlayGamesPlatform instance;
 		readonly SortedDictionary<string, long> scores = new SortedDictionary<string, long> ();
 		readonly SortedDictionary<string, double> achievements = new SortedDictionary<string, double> ();
 
+		// Makes the platform Social.Active; a second call keeps the one already active.
 		public static PlayGamesPlatform Activate ()
 		{
-			instance = instance ?? new PlayGamesPlatform ();
-			Social.Active = instance;
-			return instance;
+			Social.Active = Social.Active as PlayGamesPlatform ?? new PlayGamesPlatform ();
+			return (PlayGamesPlatform)Social.Active;
 		}
 
 		public bool authenticated { get; private set; }

@@ -160,8 +160,12 @@ namespace UnityEngine
 			return gameObject.GetComponent<T> ();
 		}
 
+		// As in the engine, a destroyed object can no longer be used.
 		public void SendMessage (string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
 		{
+			if (destroyed) {
+				throw new MissingReferenceException ("The " + GetType ().Name + " of " + gameObject.name + " has been destroyed");
+			}
 			gameObject.SendMessage (methodName, value, options);
 		}
 	}
@@ -191,6 +195,13 @@ namespace UnityEngine
 		public void Invoke (string methodName, float time)
 		{
 			Host.Schedule (this, methodName, time);
+		}
+	}
+
+	public class MissingReferenceException : Exception
+	{
+		public MissingReferenceException (string message) : base (message)
+		{
 		}
 	}
 
