@@ -4,16 +4,16 @@ namespace UnityEngine.Advertisements
 {
 	public static class Advertisement
 	{
-		public static bool isInitialized { get; private set; }
+		static bool initialized;
 
 		public static void Initialize (string gameId)
 		{
-			isInitialized = !string.IsNullOrEmpty (gameId);
+			initialized = !string.IsNullOrEmpty (gameId);
 		}
 
 		public static bool IsReady ()
 		{
-			return isInitialized;
+			return initialized;
 		}
 
 		public static void Show ()

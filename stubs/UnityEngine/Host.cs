@@ -58,6 +58,8 @@ namespace UnityEngine
 				}
 				if (t == typeof (GameObject)) {
 					f.SetValue (component, go);
+				} else if (t == typeof (Transform)) {
+					f.SetValue (component, go.transform);
 				} else if (typeof (Component).IsAssignableFrom (t)) {
 					f.SetValue (component, typeof (GameObject).GetMethod ("AddComponent").MakeGenericMethod (t).Invoke (go, null));
 				} else if (t == typeof (Sprite)) {
@@ -88,7 +90,7 @@ namespace UnityEngine
 				Awaken (b);
 			}
 			foreach (MonoBehaviour b in Behaviours ()) {
-				if (Live (b) && !b.started) {
+				if (Live (b) && b.awoken && !b.started) {
 					b.started = true;
 					Call (b, "Start");
 				}
