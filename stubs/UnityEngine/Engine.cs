@@ -53,11 +53,6 @@ namespace UnityEngine
 		{
 			return new Vector2 (v.x, v.y);
 		}
-
-		public override string ToString ()
-		{
-			return "(" + x + ", " + y + ", " + z + ")";
-		}
 	}
 
 	public struct Quaternion

@@ -81,7 +81,6 @@ namespace GoogleMobileAds.Api
 
 	public enum AdPosition
 	{
-		Top,
 		Bottom
 	}
 }
