@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.Advertisements;
 
 /// <summary>
 /// The start: does the engine's part for one play-through of the game's scripts (boot, level 1,
@@ -16,6 +17,7 @@ public static class Program
 		EstadoJuego estado = Escena.EstadoJuego ();
 		Escena.Objeto<AdmobScriptPortada> ("AdmobPortada", a => a.adUnitId = "banner-portada");
 		Escena.Objeto<AdmobScriptGameover> ("AdmobGameover", a => a.adUnitId = "interstitial-gameover");
+		Advertisement.Initialize ("unity-ads-juego");
 		Intro intro = Escena.Objeto<Intro> ("Intro", i => i.EscenaIdioma = "Idioma");
 		Host.Frame (intro.duracion);
 		Mostrar ("scene loaded", Application.loadedLevelName);
@@ -64,8 +66,12 @@ public static class Program
 		Botoncomprar comprar = Escena.Objeto<Botoncomprar> ("ComprarGatoBlanco", b => {
 			b.CodItem = 2;
 			b.ValorItem = 5;
+			b.Ayuda = Host.Prefab ("Ayuda");
 		});
-		BotonSeleccionarItemTienda seleccionar = Escena.Objeto<BotonSeleccionarItemTienda> ("SeleccionarGatoBlanco", b => b.CodItem = 2);
+		BotonSeleccionarItemTienda seleccionar = Escena.Objeto<BotonSeleccionarItemTienda> ("SeleccionarGatoBlanco", b => {
+			b.CodItem = 2;
+			b.Ayuda = Host.Prefab ("Ayuda");
+		});
 		MostrarPersonaje personaje = Escena.Objeto<MostrarPersonaje> ("MostrarPersonaje");
 		Host.Frame ();
 		Mostrar ("balance, white cat", tienda.marcador.text + ", " + Activos (tienda.BotonGatoBlanco, tienda.BloqueoGatoBlanco));
@@ -88,8 +94,7 @@ public static class Program
 
 	static void Tocar (GameObject go)
 	{
-		Host.Click ();
-		go.SendMessage ("OnMouseDown");
+		Host.Click (go);
 		Host.Frame ();
 	}
 

@@ -44,8 +44,7 @@ public abstract class Juego
 	protected static void Tocar (Component objeto, int veces = 1)
 	{
 		for (int i = 0; i < veces; i++) {
-			Host.Click ();
-			objeto.SendMessage ("OnMouseDown");
+			Host.Click (objeto.gameObject);
 			Host.Frame ();
 		}
 	}

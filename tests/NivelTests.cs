@@ -170,7 +170,7 @@ public class NivelTests : Juego
 		foreach (ItenFichaBonus ficha in fichas) {
 			Tocar (ficha);
 		}
-		Clic (10);
+		Clic (11);
 		Assert.True (info.Ficha3.activeSelf);
 		Assert.True (info.Bonus.activeSelf);
 		Assert.False (camara.GetComponent<AudioSource> ().isPlaying);

@@ -7,7 +7,7 @@ public class TiendaTests : Juego
 	static void TocarDosVeces (Component boton)
 	{
 		Tocar (boton, 2);
-		Host.Frame (24);
+		Host.Frame (25);
 	}
 
 	[Fact]
@@ -60,7 +60,7 @@ public class TiendaTests : Juego
 		Tocar (boton);
 		Assert.Equal ("Ayuda(Clone)", boton.go.name);
 		Tocar (boton);
-		Host.Frame (23);
+		Host.Frame (24);
 		Assert.Equal (0, estado.RopaCod120);
 		Host.Frame ();
 		Assert.Equal (50, estado.puntuacionMaxima);

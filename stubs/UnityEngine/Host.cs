@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine: the host side, the stand-in's own. No scene files exist, so the
 // program that starts the game builds each scene's objects, then runs frames here: Awake, Start,
-// FixedUpdate, Update, due Invokes, then destruction. A tap on an object is SendMessage
-// ("OnMouseDown"); a trigger contact is SendMessage ("OnTriggerEnter2D", otherCollider).
+// FixedUpdate, the tapped object's OnMouseDown, Update, due Invokes, then destruction. A trigger
+// contact is SendMessage ("OnTriggerEnter2D", otherCollider).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -17,6 +17,7 @@ namespace UnityEngine
 		internal static double time;
 		internal static bool mouseDown;
 		static bool click;
+		static GameObject tapped;
 
 		/// <summary>Runs the given number of frames.</summary>
 		public static void Frame (int count = 1)
@@ -26,10 +27,14 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>Holds the left mouse button down for the next frame.</summary>
-		public static void Click ()
+		/// <summary>
+		/// Holds the left mouse button down for the next frame; a tapped object gets OnMouseDown in
+		/// that frame, after FixedUpdate and before Update.
+		/// </summary>
+		public static void Click (GameObject tapped = null)
 		{
 			click = true;
+			Host.tapped = tapped;
 		}
 
 		/// <summary>A prefab: an object kept out of the scene, only copied by Instantiate.</summary>
@@ -79,6 +84,7 @@ namespace UnityEngine
 			invokes.Clear ();
 			destructions.Clear ();
 			click = false;
+			tapped = null;
 		}
 
 		static void RunFrame ()
@@ -96,6 +102,9 @@ namespace UnityEngine
 				}
 			}
 			foreach (string method in new [] { "FixedUpdate", "Update" }) {
+				if (method == "Update" && tapped) {
+					tapped.SendMessage ("OnMouseDown");
+				}
 				foreach (MonoBehaviour b in Behaviours ()) {
 					if (Live (b) && b.started) {
 						Call (b, method);
@@ -113,6 +122,7 @@ namespace UnityEngine
 				DestroyNow (pending.target);
 			}
 			mouseDown = false;
+			tapped = null;
 		}
 
 		static bool Due (double due)
