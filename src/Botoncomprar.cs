@@ -106,9 +106,10 @@ public class Botoncomprar : MonoBehaviour {
 
   
    /// <summary>
-   /// Runs only through the Invoke above. For a known CodItem it checks the balance, spends
-   /// ValorItem, sets that item's field to 1, saves and asks the shop to refresh, in that order. If
-   /// there are too few points, nothing changes: no save and no notification.
+   /// Runs only through the Invoke above. For a known CodItem it checks the balance and that the
+   /// item is not owned yet, spends ValorItem, sets that item's field to 1, saves and asks the shop
+   /// to refresh, in that order. If there are too few points or the item is owned, nothing changes:
+   /// no save and no notification, so a purchase still pending from more taps charges nothing.
    /// EstadoJuego.estadoJuego must already be set when this runs.
    /// </summary>
    void ComprarObjeto ()
@@ -125,7 +126,8 @@ public class Botoncomprar : MonoBehaviour {
             // The check is inclusive. With 300 points, an item priced 300 is bought and leaves 0,
             // while one priced 301 is refused. The value checked is the same ValorItem that is
             // then subtracted, so with a non-negative price the balance cannot drop below zero.
-            if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+            // An item already owned is not bought again.
+            if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.GatoAzul <= 0)
             {
                 // Points are spent before the flag is set and before saving, so the save in this
                 // case holds both the lower balance and the new item. For example, 300 points
@@ -144,7 +146,7 @@ public class Botoncomprar : MonoBehaviour {
             }
             break;
            case 2:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.GatoBlanco <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.GatoBlanco = 1;
@@ -154,7 +156,7 @@ public class Botoncomprar : MonoBehaviour {
                }
             break;
            case 3:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.GatoNegro <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.GatoNegro = 1;
@@ -164,7 +166,7 @@ public class Botoncomprar : MonoBehaviour {
                }
             break;
            case 4:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.GatoPurpura <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.GatoPurpura = 1;
@@ -174,7 +176,7 @@ public class Botoncomprar : MonoBehaviour {
                }
             break;
            case 5:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.GatoAmarillo <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.GatoAmarillo = 1;
@@ -185,7 +187,7 @@ public class Botoncomprar : MonoBehaviour {
             break;
            // Codes 6 to 10 follow the same steps as case 1, for Perro1 to Perro5.
            case 6:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.Perro1 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.Perro1 = 1;
@@ -195,7 +197,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                 break;
            case 7:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.Perro2 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.Perro2 = 1;
@@ -206,7 +208,7 @@ public class Botoncomprar : MonoBehaviour {
            
                break;
            case 8:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.Perro3 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.Perro3 = 1;
@@ -216,7 +218,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 9:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.Perro4 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.Perro4 = 1;
@@ -226,7 +228,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 10:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.Perro5 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.Perro5 = 1;
@@ -238,7 +240,7 @@ public class Botoncomprar : MonoBehaviour {
            // Codes 101 to 150 follow the same steps, each setting the RopaCod field with the
            // matching number.
            case 101:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod101 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod101 = 1;
@@ -248,7 +250,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 102:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod102 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod102= 1;
@@ -258,7 +260,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 103:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod103 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod103= 1;
@@ -268,7 +270,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 104:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod104 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod104= 1;
@@ -278,7 +280,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 105:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod105 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod105= 1;
@@ -288,7 +290,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 106:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod106 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod106= 1;
@@ -298,7 +300,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 107:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod107 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod107 = 1;
@@ -308,7 +310,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 108:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod108 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod108= 1;
@@ -318,7 +320,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 109:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod109 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod109= 1;
@@ -328,7 +330,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 110:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod110 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod110 = 1;
@@ -338,7 +340,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 111:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod111 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod111= 1;
@@ -348,7 +350,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 112:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod112 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod112= 1;
@@ -358,7 +360,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 113:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod113 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod113= 1;
@@ -368,7 +370,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 114:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod114 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod114= 1;
@@ -378,7 +380,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 115:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod115 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod115= 1;
@@ -388,7 +390,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 116:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod116 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod116= 1;
@@ -398,7 +400,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 117:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod117 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod117 = 1;
@@ -408,7 +410,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 118:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod118 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod118 = 1;
@@ -418,7 +420,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 119:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod119 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod119= 1;
@@ -428,7 +430,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 120:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod120 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod120= 1;
@@ -438,7 +440,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 121:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod121 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod121 = 1;
@@ -448,7 +450,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 122:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod122 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod122 = 1;
@@ -458,7 +460,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 123:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod123 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod123 = 1;
@@ -468,7 +470,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 124:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod124 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod124 = 1;
@@ -478,7 +480,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 125:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod125 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod125 = 1;
@@ -488,7 +490,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 126:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod126 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod126 = 1;
@@ -498,7 +500,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 127:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod127 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod127 = 1;
@@ -508,7 +510,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 128:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod128 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod128= 1;
@@ -518,7 +520,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 129:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod129 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod129= 1;
@@ -528,7 +530,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 130:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod130 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod130 = 1;
@@ -538,7 +540,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 131:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod131 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod131 = 1;
@@ -548,7 +550,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 132:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod132 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod132= 1;
@@ -558,7 +560,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 133:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod133 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod133= 1;
@@ -568,7 +570,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 134:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod134 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod134= 1;
@@ -578,7 +580,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 135:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod135 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod135= 1;
@@ -588,7 +590,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 136:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod136 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod136 = 1;
@@ -598,7 +600,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 137:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod137 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod137= 1;
@@ -608,7 +610,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 138:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod138 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod138= 1;
@@ -618,7 +620,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 139:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod139 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod139= 1;
@@ -628,7 +630,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 140:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod140 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod140 = 1;
@@ -638,7 +640,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 141:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod141 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod141 = 1;
@@ -648,7 +650,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 142:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod142 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod142= 1;
@@ -658,7 +660,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 143:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod143 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod143= 1;
@@ -668,7 +670,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 144:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod144 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod144= 1;
@@ -678,7 +680,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 145:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod145 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod145= 1;
@@ -688,7 +690,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 146:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod146 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod146 = 1;
@@ -698,7 +700,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 147:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod147 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod147= 1;
@@ -708,7 +710,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 148:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod148 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod148= 1;
@@ -718,7 +720,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 149:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod149 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod149= 1;
@@ -728,7 +730,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 150:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.RopaCod150 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.RopaCod150 = 1;
@@ -740,7 +742,7 @@ public class Botoncomprar : MonoBehaviour {
            // Codes 501 to 550 follow the same steps, each setting the SombreroCod field with the
            // matching number.
            case 501:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod501 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod501 = 1;
@@ -750,7 +752,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 502:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod502 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod502= 1;
@@ -760,7 +762,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 503:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod503 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod503= 1;
@@ -770,7 +772,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 504:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod504 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod504= 1;
@@ -780,7 +782,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 505:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod505 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod505= 1;
@@ -790,7 +792,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 506:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod506 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod506 = 1;
@@ -800,7 +802,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 507:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod507 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod507 = 1;
@@ -810,7 +812,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 508:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod508 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod508= 1;
@@ -820,7 +822,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 509:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod509 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod509= 1;
@@ -830,7 +832,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 510:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod510 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod510= 1;
@@ -840,7 +842,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 511:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod511 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod511= 1;
@@ -850,7 +852,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 512:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod512 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod512 = 1;
@@ -860,7 +862,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 513:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod513 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod513 = 1;
@@ -870,7 +872,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 514:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod514 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod514= 1;
@@ -880,7 +882,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 515:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod515 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod515= 1;
@@ -890,7 +892,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 516:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod516 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod516 = 1;
@@ -900,7 +902,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 517:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod517 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod517 = 1;
@@ -910,7 +912,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 518:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod518 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod518= 1;
@@ -920,7 +922,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 519:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod519 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod519= 1;
@@ -930,7 +932,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 520:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod520 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod520 = 1;
@@ -940,7 +942,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 521:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod521 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod521= 1;
@@ -950,7 +952,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 522:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod522 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod522 = 1;
@@ -960,7 +962,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 523:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod523 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod523= 1;
@@ -970,7 +972,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 524:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod524 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod524= 1;
@@ -980,7 +982,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 525:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod525 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod525= 1;
@@ -990,7 +992,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 526:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod526 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod526 = 1;
@@ -1000,7 +1002,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 527:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod527 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod527 = 1;
@@ -1010,7 +1012,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 528:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod528 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod528= 1;
@@ -1020,7 +1022,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 529:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod529 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod529= 1;
@@ -1030,7 +1032,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 530:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod530 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod530 = 1;
@@ -1040,7 +1042,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 531:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod531 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod531 = 1;
@@ -1050,7 +1052,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 532:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod532 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod532= 1;
@@ -1060,7 +1062,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 533:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod533 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod533= 1;
@@ -1070,7 +1072,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 534:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod534 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod534= 1;
@@ -1080,7 +1082,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 535:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod535 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod535= 1;
@@ -1090,7 +1092,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 536:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod536 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod536 = 1;
@@ -1100,7 +1102,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 537:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod537 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod537 = 1;
@@ -1110,7 +1112,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 538:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod538 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod538= 1;
@@ -1120,7 +1122,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 539:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod539 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod539= 1;
@@ -1130,7 +1132,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 540:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod540 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod540 = 1;
@@ -1140,7 +1142,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 541:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod541 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod541= 1;
@@ -1150,7 +1152,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 542:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod542 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod542= 1;
@@ -1160,7 +1162,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 543:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod543 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod543= 1;
@@ -1170,7 +1172,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 544:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod544 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod544= 1;
@@ -1180,7 +1182,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 545:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod545 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod545 = 1;
@@ -1190,7 +1192,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 546:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod546 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod546 = 1;
@@ -1200,7 +1202,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 547:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod547 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod547= 1;
@@ -1210,7 +1212,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 548:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod548 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod548 = 1;
@@ -1220,7 +1222,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 549:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod549 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod549= 1;
@@ -1230,7 +1232,7 @@ public class Botoncomprar : MonoBehaviour {
                }
                break;
            case 550:
-               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem)
+               if (EstadoJuego.estadoJuego.puntuacionMaxima >= ValorItem && EstadoJuego.estadoJuego.SombreroCod550 <= 0)
                {
                    EstadoJuego.estadoJuego.puntuacionMaxima -= ValorItem;
                    EstadoJuego.estadoJuego.SombreroCod550 = 1;

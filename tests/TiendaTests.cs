@@ -72,6 +72,17 @@ public class TiendaTests : Juego
 	}
 
 	[Fact]
+	public void FourQuickTapsBuyTheItemOnce ()
+	{
+		Botoncomprar boton = Comprar (600);
+		Host.Frame ();
+		Tocar (boton, 4);
+		Host.Frame (25);
+		Assert.Equal (350, estado.puntuacionMaxima);
+		Assert.Equal (1, estado.RopaCod120);
+	}
+
+	[Fact]
 	public void TooFewPointsBuyNothing ()
 	{
 		Botoncomprar boton = Comprar (249);
