@@ -5,6 +5,7 @@ public class EnemigoDestructor : MonoBehaviour
 
     public GameObject Efecto;
     public int puntosGanados = 2;
+    bool tocado;
 
     void Start()
     {
@@ -12,6 +13,12 @@ public class EnemigoDestructor : MonoBehaviour
 
     void OnMouseDown()
     {
+        // A tap before the delayed destroy below has run scores nothing more.
+        if (tocado)
+        {
+            return;
+        }
+        tocado = true;
         Efecto.SetActive(true);
         GetComponent<AudioSource>().Play();
 

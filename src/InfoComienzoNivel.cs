@@ -52,10 +52,9 @@ public class InfoComienzoNivel : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Tap checks here run on the physics step, so a tap in a frame with no FixedUpdate is missed,
-	/// and a frame with several physics steps can count one tap more than once.
+	/// Runs once per frame after Update, so each tap is counted once whatever the physics rate.
 	/// </summary>
-	void FixedUpdate ()
+	void LateUpdate ()
 	{
 		if (CantFichaBonus >= 1) {
 

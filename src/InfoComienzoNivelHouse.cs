@@ -51,10 +51,9 @@ public class InfoComienzoNivelHouse : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Taps are read on the physics step, so they can be missed or counted twice compared with
-	/// Update.
+	/// Taps are read once per frame after Update, so each is counted once.
 	/// </summary>
-	void FixedUpdate ()
+	void LateUpdate ()
 	{
 		if (CantFichaBonus >= 1) {
 

@@ -14,6 +14,8 @@ public class Item : MonoBehaviour
 	private int puntosPera = 1;
 	private int puntosCambur = 1;
 	private int puntosCereza = 1;
+	// Set when the fruit scores, so a tap or touch before the delayed destroy scores nothing more.
+	private bool recogido;
 
 	void Start ()
 	{
@@ -22,6 +24,10 @@ public class Item : MonoBehaviour
 
 	void OnMouseDown ()
 	{
+		if (recogido) {
+			return;
+		}
+		recogido = true;
 		AudioSource.PlayClipAtPoint (itemSoundClip,
 		                             Camera.main.transform.position, 
 		                             itemSoundVolume);
@@ -57,7 +63,8 @@ public class Item : MonoBehaviour
 	void OnTriggerEnter2D (Collider2D collider)
 	{
 		// Only the Player scores, but the item is destroyed after any trigger contact.
-		if (collider.tag == "Player") {
+		if (collider.tag == "Player" && !recogido) {
+			recogido = true;
 			NotificationCenter.DefaultCenter ().PostNotification (this, "IncrementarPuntos", puntosGanados);
 			AudioSource.PlayClipAtPoint (itemSoundClip,
 			                             Camera.main.transform.position, 

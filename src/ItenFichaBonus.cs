@@ -7,6 +7,7 @@ public class ItenFichaBonus : MonoBehaviour
 {
 	public GameObject Efecto;
 	public int PuntosFicha = 1;
+	bool recogida;
 
 	void Start ()
 	{
@@ -22,9 +23,13 @@ public class ItenFichaBonus : MonoBehaviour
 	void OnMouseDown ()
 	{
 		
+		if (recogida) {
+			return;
+		}
+		recogida = true;
 		Efecto.SetActive (true);
 		GetComponent<AudioSource> ().Play ();
-		// Each tap adds PuntosFicha to the HUD's token count.
+		// The first tap adds PuntosFicha to the HUD's token count.
 		NotificationCenter.DefaultCenter ().PostNotification (this, "FichaBonus", PuntosFicha);
 		// The short delay lets the effect and sound play before the object goes.
 		Destroy (this.gameObject, 0.2f);

@@ -10,8 +10,8 @@ public class NivelTests : Juego
 		Publicar ("SeleccionNivel", 1);
 		Escena.Nivel nivel = new Escena.Nivel ();
 		Host.Frame ();
-		Tocar (nivel.frutas [0]);
-		Tocar (nivel.enemigo);
+		Tocar (nivel.frutas [0], 2);
+		Tocar (nivel.enemigo, 2);
 		Publicar ("IncrementarNaranja", 3);
 		Assert.Equal ("3", nivel.puntuacion.marcador.text);
 		Assert.Equal ("3", nivel.puntuacion.marcadorNaranja.text);
@@ -170,7 +170,13 @@ public class NivelTests : Juego
 		foreach (ItenFichaBonus ficha in fichas) {
 			Tocar (ficha);
 		}
-		Clic (11);
+		// The tap on the third token is the round's first. A tap counts once whatever the number
+		// of physics steps in its frame.
+		Host.Click ();
+		Host.Frame (1, 0);
+		Host.Click ();
+		Host.Frame (1, 2);
+		Clic (8);
 		Assert.True (info.Ficha3.activeSelf);
 		Assert.True (info.Bonus.activeSelf);
 		Assert.False (camara.GetComponent<AudioSource> ().isPlaying);
@@ -189,9 +195,14 @@ public class NivelTests : Juego
 			i.CambiarIdioma = Escena.Sprite ("CambiarIdioma");
 			i.puntuacion = Escena.Objeto<Puntuacion> ("Puntuacion");
 		});
+		Escena.Camara ();
 		Host.Frame ();
 		Assert.Equal ("4", info.NroNivel.text);
 		Assert.Equal ("100", info.CantMonedas.text);
+		Publicar ("FichaBonus", 3);
+		Host.Click ();
+		Host.Frame (1, 2);
+		Assert.Equal (11, info.ContadorBonus);
 	}
 
 	[Fact]
@@ -219,9 +230,10 @@ public class NivelTests : Juego
 	{
 		Publicar ("SeleccionNivel", 1);
 		Escena.Nivel nivel = new Escena.Nivel ();
+		Item otraNaranja = Escena.Fruta ("Naranja");
 		Host.Frame ();
 		nivel.frutas [0].SendMessage ("OnMouseDown");
-		nivel.frutas [0].SendMessage ("OnMouseDown");
+		otraNaranja.SendMessage ("OnMouseDown");
 		Host.Frame ();
 		Assert.Equal ("0", nivel.misiones.marcadorNaranja.text);
 		Assert.Equal ("1", nivel.misiones.marcadorManzana.text);

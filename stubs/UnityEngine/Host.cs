@@ -1,9 +1,10 @@
 // Stand-in for the Unity engine: the host side, the stand-in's own. No scene files exist, so the
 // program that starts the game builds each scene's objects, then runs frames here: Awake, Start,
-// FixedUpdate, the tapped object's OnMouseDown, Update, due Invokes, then destruction. A trigger
-// contact is SendMessage ("OnTriggerEnter2D", otherCollider).
+// FixedUpdate once per physics step, the tapped object's OnMouseDown, Update, LateUpdate, due
+// Invokes, then destruction. A trigger contact is SendMessage ("OnTriggerEnter2D", otherCollider).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -19,11 +20,14 @@ namespace UnityEngine
 		static bool click;
 		static GameObject tapped;
 
-		/// <summary>Runs the given number of frames.</summary>
-		public static void Frame (int count = 1)
+		/// <summary>
+		/// Runs the given number of frames, each with the given number of physics steps: none when
+		/// frames come faster than the physics rate, several when they come slower.
+		/// </summary>
+		public static void Frame (int count = 1, int physicsSteps = 1)
 		{
 			for (int i = 0; i < count; i++) {
-				RunFrame ();
+				RunFrame (physicsSteps);
 			}
 		}
 
@@ -87,7 +91,7 @@ namespace UnityEngine
 			tapped = null;
 		}
 
-		static void RunFrame ()
+		static void RunFrame (int physicsSteps)
 		{
 			mouseDown = click;
 			click = false;
@@ -101,7 +105,7 @@ namespace UnityEngine
 					Call (b, "Start");
 				}
 			}
-			foreach (string method in new [] { "FixedUpdate", "Update" }) {
+			foreach (string method in Enumerable.Repeat ("FixedUpdate", physicsSteps).Concat (new [] { "Update", "LateUpdate" })) {
 				if (method == "Update" && tapped) {
 					tapped.SendMessage ("OnMouseDown");
 				}
