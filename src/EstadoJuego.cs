@@ -364,7 +364,14 @@ public class EstadoJuego : MonoBehaviour
 	/// </summary>
 	private void Start()
 	{
-		Cargar();
+		// A damaged file leaves the field defaults, and the next save replaces it.
+		try
+		{
+			Cargar();
+		}
+		catch (SerializationException)
+		{
+		}
 		// Activate is called again here even though Awake already called it for the singleton.
 		GooglePlayGames.PlayGamesPlatform.Activate();
 		// The handler method names must match these notification names exactly, because they are
@@ -964,7 +971,7 @@ public class EstadoJuego : MonoBehaviour
 		{
 			BinaryFormatter formatter = new BinaryFormatter();
 			formatter.Binder = new DatosBinder();
-			FileStream archivo = File.Open(rutaArchivo, FileMode.Open);
+			using FileStream archivo = File.Open(rutaArchivo, FileMode.Open);
 
 			// The cast assumes the binder has already limited the root object to DatosAGuardar.
 			// Any other type would have thrown before this point.

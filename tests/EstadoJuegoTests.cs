@@ -64,6 +64,22 @@ public class EstadoJuegoTests : Juego
 	}
 
 	[Fact]
+	public void ADamagedSaveLeavesTheDefaultsAndTheGameStillStartsAndSaves ()
+	{
+		File.WriteAllText (Path.Combine (Application.persistentDataPath, "datos.dat"), "datos");
+		Host.Reset ();
+		EstadoJuego cargado = Escena.EstadoJuego ();
+		Host.Frame ();
+		Assert.True (Social.localUser.authenticated);
+		Publicar ("SeleccionNivel", 10);
+		Assert.Equal (10, cargado.NumeroNivel);
+		cargado.puntuacionMaxima = 40;
+		cargado.Guardar ();
+		cargado.Cargar ();
+		Assert.Equal (40, cargado.puntuacionMaxima);
+	}
+
+	[Fact]
 	public void TheIntroPostsTheSavedLanguageAndItsTextsAreSet ()
 	{
 		estado.IdiomaSeleccionado = 2;
