@@ -192,9 +192,9 @@ public class ControladorPersonaje : MonoBehaviour {
 				velocidad = 2.7f;
 				MGO.SetActive (true);
 			}
-			// This runs on every press from 34 on. Later milestones switch MGO on again within the
-			// same frame, after this check.
-			if (contador >= 34) {
+			// Each milestone hides MGO again on one exact count, so a later milestone keeps it
+			// shown for its own presses.
+			if (contador == 34) {
 				MGO.SetActive (false);
 			}
 
@@ -202,7 +202,7 @@ public class ControladorPersonaje : MonoBehaviour {
 				velocidad = 2.8f;
 				MGO.SetActive (true);
 			}
-			if (contador >= 79) {
+			if (contador == 79) {
 				MGO.SetActive (false);
 			}
 
@@ -210,7 +210,7 @@ public class ControladorPersonaje : MonoBehaviour {
 				velocidad = 2.9f;
 				MGO.SetActive (true);
 			}
-			if (contador >= 104) {
+			if (contador == 104) {
 				MGO.SetActive (false);
 			}
 
@@ -219,7 +219,7 @@ public class ControladorPersonaje : MonoBehaviour {
 				velocidad = 3;
 				MGO.SetActive (true);
 			}
-			if (contador >= 148) {
+			if (contador == 148) {
 				MGO.SetActive (false);
 			}
 
@@ -229,7 +229,7 @@ public class ControladorPersonaje : MonoBehaviour {
 				velocidad = 3.1f;
 				MGO.SetActive (true);
 			}
-			if (contador >= 204) {
+			if (contador == 204) {
 				MGO.SetActive (false);
 			}
 
@@ -239,7 +239,7 @@ public class ControladorPersonaje : MonoBehaviour {
 				velocidad = 3.2f;
 				MGO.SetActive (true);
 			}
-			if (contador >= 238) {
+			if (contador == 238) {
 				MGO.SetActive (false);
 			}
 
