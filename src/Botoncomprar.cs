@@ -61,10 +61,10 @@ public class Botoncomprar : MonoBehaviour {
         click++;
         // Plays on every tap, including the one that only shows the hint.
         GetComponent<AudioSource>().Play();
-        // This cast uses Unity's object truth test. It is false both for null and for an object
-        // that has been destroyed, so a hint removed by the purchase branch below, or by anything
-        // else, counts as absent and is simply created again.
-        if (!(bool)go)
+        // Unity's object truth test is false both for null and for an object that has been
+        // destroyed, so a hint removed by the purchase branch below, or by anything else, counts
+        // as absent and is simply created again.
+        if (!go)
         {
             // The world rotation is identity, so the hint stays upright even if the button itself
             // is rotated.

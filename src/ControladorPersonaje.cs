@@ -39,9 +39,9 @@ public class ControladorPersonaje : MonoBehaviour {
 
 	void Awake(){
 		// The indices from EstadoJuego must be valid for their lists, or Instantiate fails here.
-		PersonajeSeleccionado = (int)EstadoJuego.estadoJuego.PersonajeSeleccionado; //Esta es la variable que estara en los estados de juego y elegira el personaje en la pantalla de carga.
-		RopaSeleccionada = (int)EstadoJuego.estadoJuego.RopaSeleccionado;
-		SombreroSeleccionado = (int)EstadoJuego.estadoJuego.SombreroSeleccionado;
+		PersonajeSeleccionado = EstadoJuego.estadoJuego.PersonajeSeleccionado; //Esta es la variable que estara en los estados de juego y elegira el personaje en la pantalla de carga.
+		RopaSeleccionada = EstadoJuego.estadoJuego.RopaSeleccionado;
+		SombreroSeleccionado = EstadoJuego.estadoJuego.SombreroSeleccionado;
 
 		//instancia el personaje seleccionado en la pantalla de carga.
 		GameObject instanciaPersonaje = Instantiate (EstadoJuego.estadoJuego.ListPersonaje [PersonajeSeleccionado], transform.position,Quaternion.identity) as GameObject;
