@@ -835,40 +835,31 @@ public class Puntuacion : MonoBehaviour {
                 break;
         }
 
-        // a starts at 1, so the block below runs on every call.
-        int a = 1;
+        //ASIGNAR VARIABLES PARA LAS RECOLECCIONES
 
-        if ( a <= 1)
-        {
+        EstadoJuego.estadoJuego.puntosNaranjaMax = EstadoJuego.estadoJuego.puntosNaranjaMax + puntosNaranja;
 
-            //ASIGNAR VARIABLES PARA LAS RECOLECCIONES
+        EstadoJuego.estadoJuego.puntosManzanaMax = EstadoJuego.estadoJuego.puntosManzanaMax + puntosManzana;
 
-            EstadoJuego.estadoJuego.puntosNaranjaMax = EstadoJuego.estadoJuego.puntosNaranjaMax + puntosNaranja;
+        EstadoJuego.estadoJuego.puntosPeraMax = EstadoJuego.estadoJuego.puntosPeraMax + puntosPera;
 
-            EstadoJuego.estadoJuego.puntosManzanaMax = EstadoJuego.estadoJuego.puntosManzanaMax + puntosManzana;
+        EstadoJuego.estadoJuego.puntosCerezaMax = EstadoJuego.estadoJuego.puntosCerezaMax + puntosCereza;
 
-            EstadoJuego.estadoJuego.puntosPeraMax = EstadoJuego.estadoJuego.puntosPeraMax + puntosPera;
+        EstadoJuego.estadoJuego.puntosCamburMax = EstadoJuego.estadoJuego.puntosCamburMax + puntosCambur;
 
-            EstadoJuego.estadoJuego.puntosCerezaMax = EstadoJuego.estadoJuego.puntosCerezaMax + puntosCereza;
-
-            EstadoJuego.estadoJuego.puntosCamburMax = EstadoJuego.estadoJuego.puntosCamburMax + puntosCambur;
-
-            // Clears the last-level score on this path. PersonajeHaMuerto2 instead stores the
-            // run's score here.
-            EstadoJuego.estadoJuego.puntuacionnivel = 0;
+        // Clears the last-level score on this path. PersonajeHaMuerto2 instead stores the
+        // run's score here.
+        EstadoJuego.estadoJuego.puntuacionnivel = 0;
 
 
 
-            //Muetras
+        //Muetras
 
-            EstadoJuego.estadoJuego.CantGatosRecatados = EstadoJuego.estadoJuego.CantGatosRecatados + EliminarCarcel;
+        EstadoJuego.estadoJuego.CantGatosRecatados = EstadoJuego.estadoJuego.CantGatosRecatados + EliminarCarcel;
 
-            EstadoJuego.estadoJuego.CantMurcielagos = EstadoJuego.estadoJuego.CantMurcielagos + EliminarMurcielago;
+        EstadoJuego.estadoJuego.CantMurcielagos = EstadoJuego.estadoJuego.CantMurcielagos + EliminarMurcielago;
 
-            EstadoJuego.estadoJuego.CantLombrices = EstadoJuego.estadoJuego.CantLombrices + EliminarLombris;
-
-            a = a + 5;
-        }
+        EstadoJuego.estadoJuego.CantLombrices = EstadoJuego.estadoJuego.CantLombrices + EliminarLombris;
 
         // Save runs last so the stored state includes every update above. Moving it earlier would
         // persist stale totals.
@@ -1477,51 +1468,42 @@ public class Puntuacion : MonoBehaviour {
         }
 
 
-        // a is 1 here, so the block runs on every call.
-        int a = 1;
+        //ASIGNAR VARIABLES PARA LAS RECOLECCIONES
 
-        if (a <= 1)
-        {
+        EstadoJuego.estadoJuego.puntosNaranjaMax = EstadoJuego.estadoJuego.puntosNaranjaMax + puntosNaranja;
 
-            //ASIGNAR VARIABLES PARA LAS RECOLECCIONES
+        EstadoJuego.estadoJuego.puntosManzanaMax = EstadoJuego.estadoJuego.puntosManzanaMax + puntosManzana;
 
-            EstadoJuego.estadoJuego.puntosNaranjaMax = EstadoJuego.estadoJuego.puntosNaranjaMax + puntosNaranja;
+        EstadoJuego.estadoJuego.puntosPeraMax = EstadoJuego.estadoJuego.puntosPeraMax + puntosPera;
 
-            EstadoJuego.estadoJuego.puntosManzanaMax = EstadoJuego.estadoJuego.puntosManzanaMax + puntosManzana;
+        EstadoJuego.estadoJuego.puntosCerezaMax = EstadoJuego.estadoJuego.puntosCerezaMax + puntosCereza;
 
-            EstadoJuego.estadoJuego.puntosPeraMax = EstadoJuego.estadoJuego.puntosPeraMax + puntosPera;
+        EstadoJuego.estadoJuego.puntosCamburMax = EstadoJuego.estadoJuego.puntosCamburMax + puntosCambur;
 
-            EstadoJuego.estadoJuego.puntosCerezaMax = EstadoJuego.estadoJuego.puntosCerezaMax + puntosCereza;
+        //Asignar las varibales de los puntos y la de scenas seleccionadas
 
-            EstadoJuego.estadoJuego.puntosCamburMax = EstadoJuego.estadoJuego.puntosCamburMax + puntosCambur;
+        EstadoJuego.estadoJuego.puntosobtenidos = EstadoJuego.estadoJuego.puntosobtenidos + puntuacion;
 
-            //Asignar las varibales de los puntos y la de scenas seleccionadas
+        EstadoJuego.estadoJuego.puntuacionMaxima = EstadoJuego.estadoJuego.puntuacionMaxima + puntuacion;
 
-            EstadoJuego.estadoJuego.puntosobtenidos = EstadoJuego.estadoJuego.puntosobtenidos + puntuacion;
+        // Stores this run's score as the level score, replacing the old value rather than
+        // adding to it.
+        EstadoJuego.estadoJuego.puntuacionnivel = puntuacion;
 
-            EstadoJuego.estadoJuego.puntuacionMaxima = EstadoJuego.estadoJuego.puntuacionMaxima + puntuacion;
-
-            // Stores this run's score as the level score, replacing the old value rather than
-            // adding to it.
-            EstadoJuego.estadoJuego.puntuacionnivel = puntuacion;
-
-            // This is the EstadoJuego total, not this class's masked MarcadorTotal. Int addition
-            // here wraps silently on overflow.
-            EstadoJuego.estadoJuego.MarcadorTotal = EstadoJuego.estadoJuego.MarcadorTotal + puntuacion;
+        // This is the EstadoJuego total, not this class's masked MarcadorTotal. Int addition
+        // here wraps silently on overflow.
+        EstadoJuego.estadoJuego.MarcadorTotal = EstadoJuego.estadoJuego.MarcadorTotal + puntuacion;
 
 
 
 
-            //Muetras
+        //Muetras
 
-            EstadoJuego.estadoJuego.CantGatosRecatados = EstadoJuego.estadoJuego.CantGatosRecatados + EliminarCarcel;
+        EstadoJuego.estadoJuego.CantGatosRecatados = EstadoJuego.estadoJuego.CantGatosRecatados + EliminarCarcel;
 
-            EstadoJuego.estadoJuego.CantMurcielagos = EstadoJuego.estadoJuego.CantMurcielagos + EliminarMurcielago;
+        EstadoJuego.estadoJuego.CantMurcielagos = EstadoJuego.estadoJuego.CantMurcielagos + EliminarMurcielago;
 
-            EstadoJuego.estadoJuego.CantLombrices = EstadoJuego.estadoJuego.CantLombrices + EliminarLombris;
-
-            a = a + 5;
-        }
+        EstadoJuego.estadoJuego.CantLombrices = EstadoJuego.estadoJuego.CantLombrices + EliminarLombris;
 
         // Saves after all fields are updated so the persisted state matches the changes above.
         EstadoJuego.estadoJuego.Guardar();
